@@ -1,0 +1,155 @@
+using System;
+using System.Collections;
+using System.Threading;
+
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace SolroZo_OCX
+{
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class __SolroZo_SinkHelper : __SolroZo
+    {
+        public int m_dwCookie;
+        public __SolroZo_OnScaleCommEventHandler m_OnScaleCommDelegate;
+
+        internal __SolroZo_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnScaleCommDelegate = null;
+        }
+
+        public void OnScaleComm()
+        {
+            // The control may fire the event after the handler has been cleared, so a null
+            // delegate is skipped instead of invoked.
+            if(!(m_OnScaleCommDelegate is null))
+            {
+                m_OnScaleCommDelegate();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Bridges .NET event subscription to the control's COM connection point, with one sink helper
+    /// per subscribed handler.
+    /// </summary>
+    internal sealed class __SolroZo_EventProvider : __SolroZo_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+
+
+        /// <summary>
+        /// Runs lazily on the first subscription and again after the last handler is removed,
+        /// because removal releases the connection point.
+        /// </summary>
+        private void Init()
+        {
+            var connectionPoint = default(IConnectionPoint);
+            Guid riid = new Guid(new byte[] {
+              0x48, 0x87, 0x7D, 0x3E, 0x2B, 0xD0, 0x8D, 0x42, 0x98, 0xB1, 
+              0xE0, 0xEF, 0xEC, 0xC8, 0xA1, 0xDD });
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            // A fresh list replaces the one nulled when the last handler left.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_OnScaleComm(__SolroZo_OnScaleCommEventHandler handler)
+        {
+            // Locks on this instance so that subscribe and unsubscribe never interleave, since
+            // both read and replace the connection point and the list.
+            Monitor.Enter(this);
+            try
+            {
+                if(m_ConnectionPoint is null)
+                {
+                    Init();
+                }
+
+                var eventSinkHelper = new __SolroZo_SinkHelper();
+                int cookie = 0;
+                // Advise must succeed before the helper is recorded; if it throws, nothing is
+                // added to the list.
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                // The cookie is kept so that Unadvise can later detach exactly this sink.
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_OnScaleCommDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_OnScaleComm(__SolroZo_OnScaleCommEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                // A null list means no handler has been added yet, or the last one was removed, so
+                // there is nothing to detach.
+                if(!(m_aEventSinkHelpers is null))
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if(0 < count)
+                    {
+                        do
+                        {
+                            var helper = (__SolroZo_SinkHelper)m_aEventSinkHelpers[index];
+                            // Only the first matching helper is removed, so a handler added twice
+                            // needs two removals.
+                            if(!(helper.m_OnScaleCommDelegate is null) && helper.m_OnScaleCommDelegate.Equals(handler))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // The count was taken before RemoveAt, so a value of 1 means the
+                                // list is now empty.
+                                if(count <= 1)
+                                {
+                                    // Releasing and nulling the point makes the next
+                                    // add_OnScaleComm call Init again.
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index += 1;
+                        }
+                        while(index < count);
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+
+
+        public __SolroZo_EventProvider(object container)
+        {
+            // Throws InvalidCastException if the object does not expose connection points.
+            m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+
+
+        public void Dispose()
+        {
+            Finalize();
+
+            GC.SuppressFinalize(this);
+        }
+    }
+}

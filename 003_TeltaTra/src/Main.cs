@@ -1,0 +1,272 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using System.Threading;
+using System.Diagnostics;
+
+namespace TeltaTra
+{
+    public partial class MAIN : Form
+    {
+       private short serialPort = 1;
+
+       public MAIN()
+       {
+           InitializeComponent();
+       }
+
+        private void MAIN_Load(object sender, EventArgs e)
+        {
+            // When the update check fails, the form stops loading here and the rest of this method
+            // is skipped.
+            if (!UpdateInstalled()) Application.Exit();
+
+            // Starts with a notification on every weight received, to match the radio button that
+            // is checked at design time.
+            axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.EVRY_TIME;
+            int idx = GetIndexOfNthCharInString(Application.ProductVersion, '.', 2);
+            labelTestVer.Text = "(" + Application.ProductVersion.Substring(0, idx) + ")";
+
+            labelActiveXVer.Text = axSolroZo1.ControlVersion();
+        }
+
+
+       private void axSolroZo1_OnScaleComm(object sender, System.EventArgs e)
+       {
+           string text = "";
+           float netWt;
+           switch (axSolroZo1.ScaleCommEvent)
+           {
+               case (short)SolroZo_OCX.WT_COMM_ENUM.WT_RECEIVED:
+                   textBoxRaw.Text = axSolroZo1.RawWt;
+                   textBoxFormatted.Text = axSolroZo1.FormattedWt;
+                   // The net weight is narrowed to float and shown with four decimals, e.g. 1.5
+                   // shows as "1.5000".
+                   netWt = (float)axSolroZo1.NetWt;
+                   textBoxNet.Text = string.Format("{0:0.0000}", netWt);
+                   break;
+               case (short)SolroZo_OCX.WT_COMM_ENUM.POLL:
+                   break;
+               case (short)SolroZo_OCX.WT_COMM_ENUM.DISCONNECT:
+                   textBoxStatus.Text += "DISCONNECT" + "\r\n";
+                   break;
+               case (short)SolroZo_OCX.WT_COMM_ENUM.CONNECT:
+                   textBoxStatus.Text += "CONNECT" + "\r\n";
+                   break;
+           }
+
+
+           // Status, units and connection are refreshed on every event type, including POLL, not
+           // only when a weight arrives.
+           short stat = axSolroZo1.ScaleStatus;
+           text = "";
+           switch (stat)
+           {
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.NORMAL:
+                   text = "NORMAL";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.TEST:
+                   text = "TEST";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.CAL:
+                   text = "CALIB";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.TARE:
+                   text = "TARE";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.LOW:
+                   text = "LOW";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.ERROR:
+                   text = "ERROR";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.ERRL:
+                   text = "ERRL";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.DASHES:
+                   text = "DASHES";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.EIGHT:
+                   text = "8";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.NINE:
+                   text = "9";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.TEN:
+                   text = "10";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.ELEVEN:
+                   text = "11";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.EIGHTFOUR:
+                   text = "8888";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.TARE_ERR:
+                   text = "TARE ERR";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.CAL_TARE:
+                   text = "CAL TARE";
+                   break;
+               case (short)SolroZo_OCX.WT_STATUS_ENUM.WT_CAL:
+                   text = "CAL";
+                   break;
+
+           }
+           textBoxScaleOp.Text = text;
+
+           // The text names a unit by its index in the box, which is not the code the control
+           // reports.
+           short u = axSolroZo1.RawWtUnits;
+           text = "";
+           switch (u)
+           {
+               case 3:
+                   text = "0: grams";
+                   break;
+               case 1:
+                   text = "1: kilograms";
+                   break;
+               case 2:
+                   text = "2: lb-oz (dec)";
+                   break;
+               case 4:
+                   text = "3: lb-oz (fract)";
+                   break;
+           }
+           textBoxRawUnits.Text = text;
+
+           // Runs after the weight and status writes above so that, when the control is not online
+           // (any ConnectStatus other than 1), the dotted placeholders replace whatever those
+           // writes put in the fields.
+           if (axSolroZo1.ConnectStatus == 1)
+               textBoxConnection.Text = "ONLINE";
+           else
+           {
+               textBoxConnection.Text = "OFFLINE";
+               textBoxRaw.Text = "........";
+               textBoxFormatted.Text = "........";
+               textBoxNet.Text = "........";
+               textBoxScaleOp.Text = "........";
+           }
+       }
+
+        /// <summary>
+        /// Returns true only when the update file exists and its major version is new enough. Every
+        /// other case shows a stop message and returns false.
+        /// </summary>
+        private bool UpdateInstalled()
+        {
+            if (System.IO.File.Exists("c:\\Windows\\COMINI16.exe"))
+            {
+                var myFileVersionInfo = FileVersionInfo.GetVersionInfo("c:\\Windows\\COMINI16.exe");
+                int filemajor = myFileVersionInfo.FileMajorPart;
+                // Only the major part of the file version is compared. Any major part of 2011 or
+                // above is accepted, whatever the minor parts are.
+                if (filemajor >= 2011) return true;
+                string msg = "Incorrect version of SolroZo OCX update file detected.\n";
+                msg += "Please run the SolroZo UPDATE installer then try launching this test program again.\n\n";
+                msg += "This program will automatically close now.";
+                MessageBox.Show(msg, "Update Required", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+            else
+            {
+                string msg = "An important file required for SolroZo OCX was not detected.\n";
+                msg += "Please run both the SolroZo installer and also the SolroZo UPDATE installer, then try launching this test program again.\n\n";
+                msg += "This program will automatically close now.";
+                MessageBox.Show(msg, "Update Required", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+
+        }
+
+       private void buttonScaleOpen_Click(object sender, EventArgs e)
+       {
+           serialPort = (short)numericSerialPort.Value;
+           // The port must be set before ScaleOpen so the open uses the port picked in the up/down
+           // box (1 to 10).
+           axSolroZo1.CommPort = serialPort;
+           short dataBits = -1;
+           // The same ScaleOpen call opens with -1 and closes with 0 (see the close handler). It
+           // takes the argument by ref, so it must be a variable and not a literal.
+           axSolroZo1.ScaleOpen(ref dataBits);
+           textBoxStatus.Text += "MANUAL SCALE OPEN" + "\r\n";
+           // Blocks the UI thread for the wait, so events from the control are not shown until the
+           // handler returns. The check below then reads whatever status the control holds after
+           // that time.
+           Thread.Sleep(1500); // 1.5 seconds
+           if (axSolroZo1.ConnectStatus == 0) // no data
+           {
+               textBoxStatus.Text += "NO DATA FROM SCALE. PLEASE TURN SCALE ON" + "\r\n";
+           }
+       }
+
+       private void buttonScaleClosed_Click(object sender, EventArgs e)
+       {
+           short dataBits = 0;
+           // Passing 0 to ScaleOpen closes the scale. The fields are then blanked so no stale
+           // weight stays on screen.
+           axSolroZo1.ScaleOpen(ref dataBits);
+
+           textBoxConnection.Text = "";
+           textBoxRaw.Text = "";
+           textBoxFormatted.Text = "";
+           textBoxNet.Text = "";
+           textBoxScaleOp.Text = "";
+           textBoxRawUnits.Text = "";
+
+           textBoxStatus.Text += "MANUAL SCALE CLOSE" + "\r\n";
+       }
+
+       private void radioButtonUnits_Click(object sender, EventArgs e)
+       {
+           // Only one of the four buttons is checked at a time, so only one of these assignments
+           // takes effect per click.
+           if (radioButtonPounds.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_LB;
+           if (radioButtonKilograms.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_KG;
+           if (radioButtonOunces.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_OZ;
+           if (radioButtonGrams.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_GR;
+       }
+
+       private void radioButtonEverytime_Click(object sender, EventArgs e)
+       {
+           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.EVRY_TIME;
+       }
+
+       private void radioButtonWeightChange_CheckedChanged(object sender, EventArgs e)
+       {
+           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.CHNG_ONLY;
+       }
+
+       private void numericSerialPort_ValueChanged(object sender, EventArgs e)
+       {
+           serialPort = (short)numericSerialPort.Value; // store value from Up/Down control
+       }
+
+    /// <summary>
+    /// Returns the zero-based index of the nth occurrence of t in s, counting n from 1. It returns
+    /// -1 when s holds fewer than n of them, or when n is 0 or less.
+    /// </summary>
+    int GetIndexOfNthCharInString(string s, char t, int n)
+        {
+            int count = 0;
+            for (int i = 0; i < s.Length; i++)
+            {
+                if (s[i] == t)
+                {
+                    count++;
+                    if (count == n)
+                    {
+                        return i;
+                    }
+                }
+            }
+            return -1;
+        }
+
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+           textBoxStatus.Text = "";
+        }
+    }
+}
