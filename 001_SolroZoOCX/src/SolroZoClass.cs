@@ -34,5 +34,44 @@ namespace SolroZo_OCX
         [DispId(1610809373)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ControlVersion();
+
+        [DispId(1745027082)]
+        public virtual extern int CommID { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(1745027081)]
+        public virtual extern short CommPort { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(1745027080)]
+        public virtual extern WT_NOTIFY_ENUM WtNotification { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(1745027079)]
+        public virtual extern WT_UOM_ENUM NetWtUnits { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(1745027078)]
+        public virtual extern short ScaleCommEvent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027077)]
+        public virtual extern short RawWtUnits { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027076)]
+        public virtual extern string RawWt { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027075)]
+        public virtual extern string FormattedWt { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027074)]
+        public virtual extern short ScaleStatus { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027073)]
+        public virtual extern object NetWt { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027072)]
+        public virtual extern short ConnectStatus { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnScaleComm(__SolroZo_OnScaleCommEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnScaleComm(__SolroZo_OnScaleCommEventHandler handler);
     }
 }

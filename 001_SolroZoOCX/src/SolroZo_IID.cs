@@ -145,6 +145,31 @@ namespace SolroZo_OCX
 
 
 
+        /// <summary>
+        /// Detaches every sink helper that is still advised and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if(!(m_ConnectionPoint is null))
+                {
+                    foreach(__SolroZo_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

@@ -172,6 +172,7 @@ namespace TeltaTra
             0,
             0,
             0});
+           this.numericSerialPort.ValueChanged += new System.EventHandler(this.numericSerialPort_ValueChanged);
            // 
            // textBoxConnection
            // 
@@ -322,6 +323,7 @@ namespace TeltaTra
            this.radioButtonWeightChange.TabIndex = 1;
            this.radioButtonWeightChange.Text = "Only when weight changes";
            this.radioButtonWeightChange.UseVisualStyleBackColor = true;
+           this.radioButtonWeightChange.CheckedChanged += new System.EventHandler(this.radioButtonWeightChange_CheckedChanged);
            // 
            // radioButtonEverytime
            // 
@@ -334,6 +336,7 @@ namespace TeltaTra
            this.radioButtonEverytime.TabStop = true;
            this.radioButtonEverytime.Text = "Everytime weight received";
            this.radioButtonEverytime.UseVisualStyleBackColor = true;
+           this.radioButtonEverytime.Click += new System.EventHandler(this.radioButtonEverytime_Click);
            // 
            // groupBoxUnits
            // 
@@ -357,6 +360,7 @@ namespace TeltaTra
            this.radioButtonGrams.TabIndex = 3;
            this.radioButtonGrams.Text = "Grams";
            this.radioButtonGrams.UseVisualStyleBackColor = true;
+           this.radioButtonGrams.Click += new System.EventHandler(this.radioButtonUnits_Click);
            // 
            // radioButtonKilograms
            // 
@@ -367,6 +371,7 @@ namespace TeltaTra
            this.radioButtonKilograms.TabIndex = 2;
            this.radioButtonKilograms.Text = "Kilograms";
            this.radioButtonKilograms.UseVisualStyleBackColor = true;
+           this.radioButtonKilograms.Click += new System.EventHandler(this.radioButtonUnits_Click);
            // 
            // radioButtonOunces
            // 
@@ -377,6 +382,7 @@ namespace TeltaTra
            this.radioButtonOunces.TabIndex = 1;
            this.radioButtonOunces.Text = "Ounces";
            this.radioButtonOunces.UseVisualStyleBackColor = true;
+           this.radioButtonOunces.Click += new System.EventHandler(this.radioButtonUnits_Click);
            // 
            // radioButtonPounds
            // 
@@ -389,6 +395,7 @@ namespace TeltaTra
            this.radioButtonPounds.TabStop = true;
            this.radioButtonPounds.Text = "Pounds";
            this.radioButtonPounds.UseVisualStyleBackColor = true;
+           this.radioButtonPounds.Click += new System.EventHandler(this.radioButtonUnits_Click);
            // 
            // groupBoxRawWtUnits
            // 

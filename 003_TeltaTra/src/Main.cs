@@ -23,7 +23,7 @@ namespace TeltaTra
 
             // Starts with a notification on every weight received, to match the radio button that
             // is checked at design time.
-            axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.EVRY_TIME;
+            axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.wtEverytime;
             int idx = GetIndexOfNthCharInString(Application.ProductVersion, '.', 2);
             labelTestVer.Text = "(" + Application.ProductVersion.Substring(0, idx) + ")";
 
@@ -37,7 +37,7 @@ namespace TeltaTra
            float netWt;
            switch (axSolroZo1.ScaleCommEvent)
            {
-               case (short)SolroZo_OCX.WT_COMM_ENUM.WT_RECEIVED:
+               case wtConst.wtWTCOMM_EV_WEIGHT:
                    textBoxRaw.Text = axSolroZo1.RawWt;
                    textBoxFormatted.Text = axSolroZo1.FormattedWt;
                    // The net weight is narrowed to float and shown with four decimals, e.g. 1.5
@@ -45,12 +45,12 @@ namespace TeltaTra
                    netWt = (float)axSolroZo1.NetWt;
                    textBoxNet.Text = string.Format("{0:0.0000}", netWt);
                    break;
-               case (short)SolroZo_OCX.WT_COMM_ENUM.POLL:
+               case wtConst.wtWTCOMM_EV_STATUS:
                    break;
-               case (short)SolroZo_OCX.WT_COMM_ENUM.DISCONNECT:
+               case wtConst.wtWTCOMM_EV_DISCONNECT:
                    textBoxStatus.Text += "DISCONNECT" + "\r\n";
                    break;
-               case (short)SolroZo_OCX.WT_COMM_ENUM.CONNECT:
+               case wtConst.wtWTCOMM_EV_RECONNECT:
                    textBoxStatus.Text += "CONNECT" + "\r\n";
                    break;
            }
@@ -62,52 +62,52 @@ namespace TeltaTra
            text = "";
            switch (stat)
            {
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.NORMAL:
+               case wtConst.wtNORMAL_MODE:
                    text = "NORMAL";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.TEST:
+               case wtConst.wtTEST_MODE:
                    text = "TEST";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.CAL:
+               case wtConst.wtCALIB_MODE:
                    text = "CALIB";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.TARE:
+               case wtConst.wtSHOWING_TARE:
                    text = "TARE";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.LOW:
+               case wtConst.wtSHOWING_LO:
                    text = "LOW";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.ERROR:
+               case wtConst.wtSHOWING_ERR:
                    text = "ERROR";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.ERRL:
+               case wtConst.wtSHOWING_ERRL:
                    text = "ERRL";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.DASHES:
+               case wtConst.wtSHOWING_DASHES:
                    text = "DASHES";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.EIGHT:
+               case wtConst.wtNOT_USED1:
                    text = "8";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.NINE:
+               case wtConst.wtNOT_USED2:
                    text = "9";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.TEN:
+               case wtConst.wtNOT_USED3:
                    text = "10";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.ELEVEN:
+               case wtConst.wtNOT_USED4:
                    text = "11";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.EIGHTFOUR:
+               case wtConst.wtSHOWING_8888:
                    text = "8888";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.TARE_ERR:
+               case wtConst.wtSHOWING_TARE_ERR:
                    text = "TARE ERR";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.CAL_TARE:
+               case wtConst.wtCALIB_MODE_TARE:
                    text = "CAL TARE";
                    break;
-               case (short)SolroZo_OCX.WT_STATUS_ENUM.WT_CAL:
+               case wtConst.wtSHOWING_CAL:
                    text = "CAL";
                    break;
 
@@ -222,20 +222,20 @@ namespace TeltaTra
        {
            // Only one of the four buttons is checked at a time, so only one of these assignments
            // takes effect per click.
-           if (radioButtonPounds.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_LB;
-           if (radioButtonKilograms.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_KG;
-           if (radioButtonOunces.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_OZ;
-           if (radioButtonGrams.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.UOM_GR;
+           if (radioButtonPounds.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.wtPounds;
+           if (radioButtonKilograms.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.wtKilograms;
+           if (radioButtonOunces.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.wtOunces;
+           if (radioButtonGrams.Checked) axSolroZo1.NetWtUnits = SolroZo_OCX.WT_UOM_ENUM.wtGrams;
        }
 
        private void radioButtonEverytime_Click(object sender, EventArgs e)
        {
-           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.EVRY_TIME;
+           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.wtEverytime;
        }
 
        private void radioButtonWeightChange_CheckedChanged(object sender, EventArgs e)
        {
-           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.CHNG_ONLY;
+           axSolroZo1.WtNotification = SolroZo_OCX.WT_NOTIFY_ENUM.wtChanged;
        }
 
        private void numericSerialPort_ValueChanged(object sender, EventArgs e)

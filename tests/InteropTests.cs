@@ -1,0 +1,40 @@
+using System.ComponentModel;
+using AxSolroZo_OCX;
+using SolroZo_OCX;
+using Xunit;
+
+public class InteropTests
+{
+    [Fact]
+    public void AxSolroZoThrowsUntilAControlIsAttachedThenPassesThrough()
+    {
+        using (var ax = new AxSolroZo())
+        {
+            Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.ControlVersion());
+            Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.CommPort = 2);
+
+            ((ISupportInitialize)ax).BeginInit();
+            ((ISupportInitialize)ax).EndInit();
+            ax.CommPort = 2;
+            Assert.Equal(2, ax.CommPort);
+        }
+    }
+
+    [Fact]
+    public void EventProviderAdvisesOneSinkHelperPerHandler()
+    {
+        var control = new SolroZoControl();
+        var provider = new __SolroZo_EventProvider(control);
+        int first = 0, second = 0;
+        __SolroZo_OnScaleCommEventHandler firstHandler = () => first++;
+        provider.add_OnScaleComm(firstHandler);
+        provider.add_OnScaleComm(() => second++);
+
+        control.Raise(1);
+        provider.remove_OnScaleComm(firstHandler);
+        control.Raise(1);
+
+        Assert.Equal(1, first);
+        Assert.Equal(2, second);
+    }
+}
