@@ -68,6 +68,8 @@ namespace AxSolroZo_OCX
             if (disposing && ocx != null)
             {
                 DetachSink();
+                // Releasing the control ends it, as the last release of a COM object does.
+                (ocx as IDisposable)?.Dispose();
                 ocx = null;
             }
             base.Dispose(disposing);
