@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using AxSolroZo_OCX;
 using SolroZo_OCX;
 using Xunit;
@@ -36,5 +38,19 @@ public class InteropTests
 
         Assert.Equal(1, first);
         Assert.Equal(2, second);
+
+        // A provider that is dropped undisposed unadvises its sink when it is finalized.
+        int dropped = 0;
+        AdviseAndDrop(control, () => dropped++);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        control.Raise(1);
+        Assert.Equal(0, dropped);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void AdviseAndDrop(SolroZoControl control, __SolroZo_OnScaleCommEventHandler handler)
+    {
+        new __SolroZo_EventProvider(control).add_OnScaleComm(handler);
     }
 }

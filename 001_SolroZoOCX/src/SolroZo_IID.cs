@@ -148,7 +148,7 @@ namespace SolroZo_OCX
         /// <summary>
         /// Detaches every sink helper that is still advised and releases the connection point.
         /// </summary>
-        public void Finalize()
+        private void UnadviseAll()
         {
             Monitor.Enter(this);
             try
@@ -170,9 +170,24 @@ namespace SolroZo_OCX
             }
         }
 
+        /// <summary>
+        /// Runs for a provider that was never disposed. A finalizer must not throw, so a connection
+        /// point that can no longer be reached is left as it is.
+        /// </summary>
+        ~__SolroZo_EventProvider()
+        {
+            try
+            {
+                UnadviseAll();
+            }
+            catch(Exception)
+            {
+            }
+        }
+
         public void Dispose()
         {
-            Finalize();
+            UnadviseAll();
 
             GC.SuppressFinalize(this);
         }

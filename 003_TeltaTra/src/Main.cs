@@ -19,7 +19,7 @@ namespace TeltaTra
         {
             // When the update check fails, the form stops loading here and the rest of this method
             // is skipped.
-            if (!UpdateInstalled()) Application.Exit();
+            if (!UpdateInstalled()) { Application.Exit(); return; }
 
             // Starts with a notification on every weight received, to match the radio button that
             // is checked at design time.
