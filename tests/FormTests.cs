@@ -233,7 +233,7 @@ public class FormTests
             Find<Button>(form, "buttonScaleClosed").PerformClick();
             Assert.NotEqual("", Text(form, "textBoxStatus"));
 
-            Find<Button>(form, "button1").PerformClick();
+            Find<Button>(form, "buttonClear").PerformClick();
             Assert.Equal("", Text(form, "textBoxStatus"));
         }
     }

@@ -63,7 +63,7 @@ namespace TeltaTra
            this.pictureBoxLogo = new System.Windows.Forms.PictureBox();
            this.textBoxStatus = new System.Windows.Forms.TextBox();
            this.labelStatus = new System.Windows.Forms.Label();
-           this.button1 = new System.Windows.Forms.Button();
+           this.buttonClear = new System.Windows.Forms.Button();
            ((System.ComponentModel.ISupportInitialize)(this.axSolroZo1)).BeginInit();
            this.groupBoxStatus.SuspendLayout();
            ((System.ComponentModel.ISupportInitialize)(this.numericSerialPort)).BeginInit();
@@ -459,25 +459,25 @@ namespace TeltaTra
            this.labelStatus.TabIndex = 10;
            this.labelStatus.Text = "Status:";
            // 
-           // button1
+           // buttonClear
            // 
-           this.button1.AutoSize = true;
-           this.button1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-           this.button1.ForeColor = System.Drawing.Color.DarkRed;
-           this.button1.Location = new System.Drawing.Point(426, 330);
-           this.button1.Name = "button1";
-           this.button1.Size = new System.Drawing.Size(28, 23);
-           this.button1.TabIndex = 11;
-           this.button1.Text = "clr";
-           this.button1.UseVisualStyleBackColor = true;
-           this.button1.Click += new System.EventHandler(this.button1_Click);
+           this.buttonClear.AutoSize = true;
+           this.buttonClear.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+           this.buttonClear.ForeColor = System.Drawing.Color.DarkRed;
+           this.buttonClear.Location = new System.Drawing.Point(426, 330);
+           this.buttonClear.Name = "buttonClear";
+           this.buttonClear.Size = new System.Drawing.Size(28, 23);
+           this.buttonClear.TabIndex = 11;
+           this.buttonClear.Text = "clr";
+           this.buttonClear.UseVisualStyleBackColor = true;
+           this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
            // 
            // MAIN
            // 
            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
            this.ClientSize = new System.Drawing.Size(473, 536);
-           this.Controls.Add(this.button1);
+           this.Controls.Add(this.buttonClear);
            this.Controls.Add(this.labelStatus);
            this.Controls.Add(this.textBoxStatus);
            this.Controls.Add(this.pictureBoxLogo);
@@ -550,7 +550,7 @@ namespace TeltaTra
         private System.Windows.Forms.PictureBox pictureBoxLogo;
         private System.Windows.Forms.TextBox textBoxStatus;
         private System.Windows.Forms.Label labelStatus;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonClear;
  
         
 

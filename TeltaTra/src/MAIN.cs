@@ -186,10 +186,10 @@ namespace TeltaTra
            // The port must be set before ScaleOpen so the open uses the port picked in the up/down
            // box (1 to 10).
            axSolroZo1.CommPort = serialPort;
-           short dataBits = -1;
+           short connectAssert = -1;
            // The same ScaleOpen call opens with -1 and closes with 0 (see the close handler). It
            // takes the argument by ref, so it must be a variable and not a literal.
-           axSolroZo1.ScaleOpen(ref dataBits);
+           axSolroZo1.ScaleOpen(ref connectAssert);
            textBoxStatus.Text += "MANUAL SCALE OPEN" + "\r\n";
            // Blocks the UI thread for the wait, so events from the control are not shown until the
            // handler returns. The check below then reads whatever status the control holds after
@@ -203,10 +203,10 @@ namespace TeltaTra
 
        private void buttonScaleClosed_Click(object sender, EventArgs e)
        {
-           short dataBits = 0;
+           short connectAssert = 0;
            // Passing 0 to ScaleOpen closes the scale. The fields are then blanked so no stale
            // weight stays on screen.
-           axSolroZo1.ScaleOpen(ref dataBits);
+           axSolroZo1.ScaleOpen(ref connectAssert);
 
            textBoxConnection.Text = "";
            textBoxRaw.Text = "";
@@ -264,7 +264,7 @@ namespace TeltaTra
             return -1;
         }
 
-        private void button1_Click(object sender, System.EventArgs e)
+        private void buttonClear_Click(object sender, System.EventArgs e)
         {
            textBoxStatus.Text = "";
         }
