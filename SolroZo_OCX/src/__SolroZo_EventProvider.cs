@@ -52,9 +52,7 @@ namespace SolroZo_OCX
         private void Init()
         {
             var connectionPoint = default(IConnectionPoint);
-            Guid riid = new Guid(new byte[] {
-              0x48, 0x87, 0x7D, 0x3E, 0x2B, 0xD0, 0x8D, 0x42, 0x98, 0xB1, 
-              0xE0, 0xEF, 0xEC, 0xC8, 0xA1, 0xDD });
+            Guid riid = typeof(__SolroZo).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             // A fresh list replaces the one nulled when the last handler left.

@@ -120,16 +120,16 @@ namespace TeltaTra
            text = "";
            switch (u)
            {
-               case 3:
+               case wtConst.wtUOM_G:
                    text = "0: grams";
                    break;
-               case 1:
+               case wtConst.wtUOM_KG:
                    text = "1: kilograms";
                    break;
-               case 2:
+               case wtConst.wtUOM_LBOZ_DEC:
                    text = "2: lb-oz (dec)";
                    break;
-               case 4:
+               case wtConst.wtUOM_LBOZ_FRAC:
                    text = "3: lb-oz (fract)";
                    break;
            }
@@ -138,7 +138,7 @@ namespace TeltaTra
            // Runs after the weight and status writes above so that, when the control is not online
            // (any ConnectStatus other than 1), the dotted placeholders replace whatever those
            // writes put in the fields.
-           if (axSolroZo1.ConnectStatus == 1)
+           if (axSolroZo1.ConnectStatus == wtConst.wtSCALE_ONLINE)
                textBoxConnection.Text = "ONLINE";
            else
            {
@@ -195,7 +195,7 @@ namespace TeltaTra
            // handler returns. The check below then reads whatever status the control holds after
            // that time.
            Thread.Sleep(1500); // 1.5 seconds
-           if (axSolroZo1.ConnectStatus == 0) // no data
+           if (axSolroZo1.ConnectStatus == wtConst.wtSCALE_OFFLINE) // no data
            {
                textBoxStatus.Text += "NO DATA FROM SCALE. PLEASE TURN SCALE ON" + "\r\n";
            }
