@@ -196,16 +196,14 @@ namespace AxSolroZo_OCX {
                 throw new AxHost.InvalidActiveXStateException("ScaleOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Calls straight into the control; exceptions it raises reach the caller unchanged.
-            short retVal =  this.ocx.ScaleOpen(ref connectassert);
-            return retVal;
+            return this.ocx.ScaleOpen(ref connectassert);
         }
         
         public virtual string ControlVersion() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ControlVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ControlVersion();
-            return retVal;
+            return this.ocx.ControlVersion();
         }
         
         /// <summary>

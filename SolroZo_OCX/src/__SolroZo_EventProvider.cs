@@ -51,10 +51,8 @@ namespace SolroZo_OCX
         /// </summary>
         private void Init()
         {
-            var connectionPoint = default(IConnectionPoint);
             Guid riid = typeof(__SolroZo).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             // A fresh list replaces the one nulled when the last handler left.
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -72,12 +70,10 @@ namespace SolroZo_OCX
                 }
 
                 var eventSinkHelper = new __SolroZo_SinkHelper();
-                int cookie = 0;
                 // Advise must succeed before the helper is recorded; if it throws, nothing is
-                // added to the list.
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                // The cookie is kept so that Unadvise can later detach exactly this sink.
-                eventSinkHelper.m_dwCookie = cookie;
+                // added to the list. The cookie is kept so that Unadvise can later detach exactly
+                // this sink.
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnScaleCommDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }

@@ -34,7 +34,6 @@ namespace TeltaTra
        private void axSolroZo1_OnScaleComm(object sender, System.EventArgs e)
        {
            string text = "";
-           float netWt;
            switch (axSolroZo1.ScaleCommEvent)
            {
                case wtConst.wtWTCOMM_EV_WEIGHT:
@@ -42,8 +41,7 @@ namespace TeltaTra
                    textBoxFormatted.Text = axSolroZo1.FormattedWt;
                    // The net weight is narrowed to float and shown with four decimals, e.g. 1.5
                    // shows as "1.5000".
-                   netWt = (float)axSolroZo1.NetWt;
-                   textBoxNet.Text = string.Format("{0:0.0000}", netWt);
+                   textBoxNet.Text = string.Format("{0:0.0000}", (float)axSolroZo1.NetWt);
                    break;
                case wtConst.wtWTCOMM_EV_STATUS:
                    break;
@@ -58,9 +56,8 @@ namespace TeltaTra
 
            // Status, units and connection are refreshed on every event type, including POLL, not
            // only when a weight arrives.
-           short stat = axSolroZo1.ScaleStatus;
            text = "";
-           switch (stat)
+           switch (axSolroZo1.ScaleStatus)
            {
                case wtConst.wtNORMAL_MODE:
                    text = "NORMAL";
@@ -116,9 +113,8 @@ namespace TeltaTra
 
            // The text names a unit by its index in the box, which is not the code the control
            // reports.
-           short u = axSolroZo1.RawWtUnits;
            text = "";
-           switch (u)
+           switch (axSolroZo1.RawWtUnits)
            {
                case wtConst.wtUOM_G:
                    text = "0: grams";
