@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Threading;
 
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -61,8 +60,7 @@ namespace SolroZo_OCX
         {
             // Locks on this instance so that subscribe and unsubscribe never interleave, since
             // both read and replace the connection point and the list.
-            Monitor.Enter(this);
-            try
+            lock(this)
             {
                 if(m_ConnectionPoint is null)
                 {
@@ -77,55 +75,40 @@ namespace SolroZo_OCX
                 eventSinkHelper.m_OnScaleCommDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
-            finally
-            {
-                Monitor.Exit(this);
-            }
         }
 
         public void remove_OnScaleComm(__SolroZo_OnScaleCommEventHandler handler)
         {
-            Monitor.Enter(this);
-            try
+            lock(this)
             {
                 // A null list means no handler has been added yet, or the last one was removed, so
                 // there is nothing to detach.
                 if(!(m_aEventSinkHelpers is null))
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if(0 < count)
+                    for(int index = 0; index < count; index++)
                     {
-                        do
+                        var helper = (__SolroZo_SinkHelper)m_aEventSinkHelpers[index];
+                        // Only the first matching helper is removed, so a handler added twice
+                        // needs two removals.
+                        if(!(helper.m_OnScaleCommDelegate is null) && helper.m_OnScaleCommDelegate.Equals(handler))
                         {
-                            var helper = (__SolroZo_SinkHelper)m_aEventSinkHelpers[index];
-                            // Only the first matching helper is removed, so a handler added twice
-                            // needs two removals.
-                            if(!(helper.m_OnScaleCommDelegate is null) && helper.m_OnScaleCommDelegate.Equals(handler))
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // The count was taken before RemoveAt, so a value of 1 means the
+                            // list is now empty.
+                            if(count <= 1)
                             {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // The count was taken before RemoveAt, so a value of 1 means the
-                                // list is now empty.
-                                if(count <= 1)
-                                {
-                                    // Releasing and nulling the point makes the next
-                                    // add_OnScaleComm call Init again.
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
+                                // Releasing and nulling the point makes the next
+                                // add_OnScaleComm call Init again.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                             }
-                            index += 1;
+                            break;
                         }
-                        while(index < count);
                     }
                 }
-            }
-            finally
-            {
-                Monitor.Exit(this);
             }
         }
 
@@ -144,8 +127,7 @@ namespace SolroZo_OCX
         /// </summary>
         private void UnadviseAll()
         {
-            Monitor.Enter(this);
-            try
+            lock(this)
             {
                 if(!(m_ConnectionPoint is null))
                 {
@@ -157,10 +139,6 @@ namespace SolroZo_OCX
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
-            }
-            finally
-            {
-                Monitor.Exit(this);
             }
         }
 
