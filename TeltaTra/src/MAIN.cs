@@ -54,7 +54,7 @@ namespace TeltaTra
            }
 
 
-           // Status, units and connection are refreshed on every event type, including POLL, not
+           // Status, units and connection are refreshed on every event type, a status event too, not
            // only when a weight arrives.
            text = "";
            switch (axSolroZo1.ScaleStatus)
