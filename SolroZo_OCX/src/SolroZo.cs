@@ -10,10 +10,7 @@ namespace SolroZo_OCX
     /// </summary>
     [ComVisible(false)]
     public delegate void __SolroZo_OnScaleCommEventHandler();
-}
 
-namespace SolroZo_OCX
-{
     /// <summary>
     /// Dual interface, so calls can be bound either through the vtable or through IDispatch.
     /// </summary>
