@@ -54,8 +54,8 @@ namespace TeltaTra
            }
 
 
-           // Status, units and connection are refreshed on every event type, a status event too, not
-           // only when a weight arrives.
+           // Status, units and connection are refreshed on every event type, a status event too,
+           // not only when a weight arrives.
            text = "";
            switch (axSolroZo1.ScaleStatus)
            {
